@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Tizen.Network.Connection;
 
 internal static class Interop
 {

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Runtime.InteropServices;
 using global::System.Threading.Tasks;
 using Tizen.NUI.Binding;
-using static Tizen.NUI.AccessibilityLogger;
-using Tizen.NUI.Common;
 
 namespace Tizen.NUI.BaseComponents
 {

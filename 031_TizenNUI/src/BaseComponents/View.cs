@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System;
 using System.Runtime.InteropServices;
-using static Tizen.NUI.BaseComponents.AtspiInterfaces;
 
 namespace Tizen.NUI.BaseComponents
 {

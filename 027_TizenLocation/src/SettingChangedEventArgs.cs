@@ -1,0 +1,12 @@
+using System;
+
+namespace Tizen.Location
+{
+    /// <summary>
+    /// The arguments of Locator.SettingChanged. Locator drops every handler, so the event is never
+    /// raised and these declare no members.
+    /// </summary>
+    public class SettingChangedEventArgs : EventArgs
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Tizen.Multimedia.Remoting
+{
+    /// <summary>
+    /// The arguments of ScreenMirroring.ErrorOccurred. ScreenMirroring drops every handler, so the
+    /// event is never raised and these declare no members.
+    /// </summary>
+    public class ScreenMirroringErrorOccurredEventArgs : EventArgs
+    {
+    }
+}
