@@ -61,7 +61,7 @@ namespace Tests
         [Fact]
         public void SubscriptionKeepsItsFourItemsWhileItsMembersThrow()
         {
-            var binding = typeof(ViewContainer).Namespace + ".Binding.";
+            const string binding = "Tizen.NUI.Binding.";
             var subscriber = new WeakReference(this);
             var target = NotSupported.Create(Nui.GetType(binding + "MaybeWeakReference"));
             var method = typeof(NuiTests).GetMethod(nameof(AnySender), BindingFlags.NonPublic | BindingFlags.Static);
