@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-internal static class Interop
+file static class Interop
 {
     /// <summary>
     /// Stub handle: both validity check and release always throw PlatformNotSupportedException,

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Tizen.Applications
 {
-    public sealed class SafeAppControlHandle : SafeHandle
+    file sealed class SafeAppControlHandle : SafeHandle
     {
         /// <summary>
         /// Wraps a zero handle it owns; IsInvalid and ReleaseHandle always throw

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Tizen.Applications
 {
-    public sealed class SafeBundleHandle : SafeHandle
+    file sealed class SafeBundleHandle : SafeHandle
     {
         /// <summary>
         /// Like SafeAppControlHandle, it starts at zero and owns its handle; every validity check

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Tizen.Security.SecureRepository.Crypto
 {
-    internal sealed class SafeCipherParametersHandle : SafeHandle
+    file sealed class SafeCipherParametersHandle : SafeHandle
     {
         /// <summary>
         /// Starts with a zero handle and owns it.

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-internal static class Interop
+file static class Interop
 {
     internal sealed class PlayerHandle : SafeHandle
     {

@@ -9,7 +9,7 @@ namespace Tizen.NUI
     /// Safe handle class which represents the window natively.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public sealed class SafeFrameBrokerHandle : SafeHandle
+    file sealed class SafeFrameBrokerHandle : SafeHandle
     {
         /// <summary>
         /// Starts with a zero handle and ownsHandle true; since IsInvalid throws, no instance can
@@ -54,7 +54,7 @@ namespace Tizen.NUI
     /// Safe handle class which represents the window natively.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    internal sealed class SafeFrameProviderHandle : SafeHandle
+    file sealed class SafeFrameProviderHandle : SafeHandle
     {
         /// <summary>
         /// Same zero-handle, owning construction as the frame broker handle; every check or release
@@ -94,10 +94,10 @@ namespace Tizen.NUI
     /// <summary>
     /// SafePlayerHandle.
     /// </summary>
-    internal class SafeNativePlayerHandle : SafeHandle
+    file class SafeNativePlayerHandle : SafeHandle
     {
         /// <summary>
-        /// This internal player handle shares its name with the public one in
+        /// This file-local player handle shares its name with the public one in
         /// Tizen.NUI.BaseComponents; both behave the same way here.
         /// </summary>
         internal SafeNativePlayerHandle() : base(IntPtr.Zero, true)
@@ -131,10 +131,10 @@ namespace Tizen.NUI
     }
 
     /// <summary>
-    /// Window holds only the nested, deprecated handle type in this file; the internal
+    /// Window holds only the nested, deprecated handle type in this file; the file-local
     /// SafeNativeWindowHandle below is a separate, same-named top-level class.
     /// </summary>
-    public class Window : BaseHandle
+    file class Window : BaseHandle
     {
         /// <summary>
         /// Safe handle class which represents the window natively.
@@ -144,7 +144,7 @@ namespace Tizen.NUI
         public class SafeNativeWindowHandle : SafeHandle
         {
             /// <summary>
-            /// The nested handle can only be created inside the assembly, and like the others it
+            /// The nested handle can only be created inside this file, and like the others it
             /// starts at zero with ownsHandle true.
             /// </summary>
             internal SafeNativeWindowHandle() : base(IntPtr.Zero, true)
@@ -182,7 +182,7 @@ namespace Tizen.NUI
     /// <summary>
     /// Safe handle class which represents the window natively.
     /// </summary>
-    internal class SafeNativeWindowHandle : SafeHandle
+    file class SafeNativeWindowHandle : SafeHandle
     {
         /// <summary>
         /// This top-level handle is distinct from Window.SafeNativeWindowHandle; code that refers
@@ -223,10 +223,10 @@ namespace Tizen.NUI.BaseComponents
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Obsolete("This has been deprecated in API9 and will be removed in API11. Use VideoView.NativeHandle instead.")]
-    public class SafeNativePlayerHandle : SafeHandle
+    file class SafeNativePlayerHandle : SafeHandle
     {
         /// <summary>
-        /// Public type with an internal constructor, so only this assembly can make instances; any
+        /// File-local type with an internal constructor, so only this file can make instances; any
         /// check or release throws.
         /// </summary>
         internal SafeNativePlayerHandle() : base(IntPtr.Zero, true)
@@ -263,7 +263,7 @@ namespace Tizen.NUI.BaseComponents
     /// <summary>
     /// View class is container of Control.
     /// </summary>
-    public class View : Container, Tizen.NUI.Binding.IResourcesProvider
+    file class View : Container, Tizen.NUI.Binding.IResourcesProvider
     {
         /// <summary>
         /// Fully qualified names keep this nested handle free of clashes with members of View or
@@ -290,7 +290,7 @@ namespace Tizen.NUI.BaseComponents
 
 namespace Tizen.NUI.Binding
 {
-    internal partial class MessagingCenter : IMessagingCenter
+    file partial class MessagingCenter : IMessagingCenter
     {
         /// <summary>
         /// Keeps subscriber, delegate source, method and filter as the four tuple items; no member
